@@ -1,0 +1,13 @@
+using System.Globalization;
+using Infragistics.Controls.Grids.Primitives;
+using Xunit;
+
+public class Tests
+{
+	[Fact]
+	public void ResourceStringIsReadFromOwnTableAndFormattedInCulture()
+	{
+		string value = new InternalDynamicResourceString( null, new CultureInfo( "de-DE" ), "InvalidFormulaValue", new object[] { 1.5 } ).Value;
+		Assert.Equal( "The formula gave the invalid value 1,5.", value );
+	}
+}
